@@ -59,9 +59,8 @@ namespace Telerik.Windows.Controls.Charting
                 if (this.tickPoints == null)
                 {
                     this.tickPoints = new List<TickPoint>();
-                    for (int i = 0; this.MinValue + i * this.Step <= this.MaxValue; i++)
+                    for (double value = this.MinValue; value <= this.MaxValue; value += this.Step)
                     {
-                        double value = this.MinValue + i * this.Step;
                         this.tickPoints.Add(new TickPoint { Value = value, Label = value.ToString() });
                     }
                 }
